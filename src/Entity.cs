@@ -742,6 +742,270 @@ namespace QUAVONOR
 
         #endregion
     }
+    
+    /// <summary>
+    /// Класс объектов, которые представляют сущность ActionHistory в схеме KYPOL2Model.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    [EdmEntityTypeAttribute(NamespaceName = "KYPOL2Model", Name = "ActionHistory")]
+    public partial class ActionHistory : EntityObject
+    {
+        /// <summary>
+        /// Создайте новый объект ActionHistory.
+        /// </summary>
+        /// <param name="id">Исходное значение свойства ID.</param>
+        public static ActionHistory CreateActionHistory(int id)
+        {
+            ActionHistory actionHistory = new ActionHistory();
+            actionHistory.ID = id;
+            return actionHistory;
+        }
+
+        #region Свойства примитивов
+    
+        /// <summary>
+        /// Нет метаданных документации.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public int ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private int _ID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// Класс объектов, которые представляют сущность Actions в схеме KYPOL2Model.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    [EdmEntityTypeAttribute(NamespaceName = "KYPOL2Model", Name = "Actions")]
+    public partial class Actions : EntityObject
+    {
+        /// <summary>
+        /// Создайте новый объект Actions.
+        /// </summary>
+        /// <param name="id">Исходное значение свойства ID.</param>
+        public static Actions CreateActions(int id)
+        {
+            Actions actions = new Actions();
+            actions.ID = id;
+            return actions;
+        }
+
+        #region Свойства примитивов
+    
+        /// <summary>
+        /// Нет метаданных документации.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public int ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private int _ID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// Класс объектов, которые представляют сущность Pictures в схеме KYPOL2Model.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    [EdmEntityTypeAttribute(NamespaceName = "KYPOL2Model", Name = "Pictures")]
+    public partial class Pictures : EntityObject
+    {
+        /// <summary>
+        /// Создайте новый объект Pictures.
+        /// </summary>
+        /// <param name="id">Исходное значение свойства ID.</param>
+        public static Pictures CreatePictures(int id)
+        {
+            Pictures pictures = new Pictures();
+            pictures.ID = id;
+            return pictures;
+        }
+
+        #region Свойства примитивов
+    
+        /// <summary>
+        /// Нет метаданных документации.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public int ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private int _ID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// Класс объектов, которые представляют сущность PointGroupItems в схеме KYPOL2Model.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    [EdmEntityTypeAttribute(NamespaceName = "KYPOL2Model", Name = "PointGroupItems")]
+    public partial class PointGroupItems : EntityObject
+    {
+        /// <summary>
+        /// Создайте новый объект PointGroupItems.
+        /// </summary>
+        /// <param name="id">Исходное значение свойства ID.</param>
+        public static PointGroupItems CreatePointGroupItems(int id)
+        {
+            PointGroupItems pointGroupItems = new PointGroupItems();
+            pointGroupItems.ID = id;
+            return pointGroupItems;
+        }
+
+        #region Свойства примитивов
+    
+        /// <summary>
+        /// Нет метаданных документации.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public int ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private int _ID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// Класс объектов, которые представляют сущность PointGroupParams в схеме KYPOL2Model.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    [EdmEntityTypeAttribute(NamespaceName = "KYPOL2Model", Name = "PointGroupParams")]
+    public partial class PointGroupParams : EntityObject
+    {
+        /// <summary>
+        /// Создайте новый объект PointGroupParams.
+        /// </summary>
+        /// <param name="id">Исходное значение свойства ID.</param>
+        public static PointGroupParams CreatePointGroupParams(int id)
+        {
+            PointGroupParams pointGroupParams = new PointGroupParams();
+            pointGroupParams.ID = id;
+            return pointGroupParams;
+        }
+
+        #region Свойства примитивов
+    
+        /// <summary>
+        /// Нет метаданных документации.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public int ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private int _ID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// Класс объектов, которые представляют сущность PointGroups в схеме KYPOL2Model.
+    /// </summary>
+    [Serializable()]
+    [DataContractAttribute(IsReference = true)]
+    [EdmEntityTypeAttribute(NamespaceName = "KYPOL2Model", Name = "PointGroups")]
+    public partial class PointGroups : EntityObject
+    {
+        /// <summary>
+        /// Создайте новый объект PointGroups.
+        /// </summary>
+        /// <param name="id">Исходное значение свойства ID.</param>
+        public static PointGroups CreatePointGroups(int id)
+        {
+            PointGroups pointGroups = new PointGroups();
+            pointGroups.ID = id;
+            return pointGroups;
+        }
+
+        #region Свойства примитивов
+    
+        /// <summary>
+        /// Нет метаданных документации.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [DataMemberAttribute()]
+        public int ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private int _ID;
+
+        #endregion
+    }
 
     #endregion
 }

@@ -98,6 +98,18 @@ namespace QUAVONOR.Forms
           
         }
 
+        /// <summary>
+        /// Пробный период: вне его (с Start по End) программа сообщает об этом и завершается.
+        /// </summary>
+        private void Protector(int Code, DateTime Start, DateTime End)
+        {
+            if (DateTime.Now < Start || DateTime.Now >= End)
+            {
+                MessageBox.Show("Пробный период истёк (" + Code + ")");
+                Environment.Exit(0);
+            }
+        }
+
         private void instanceWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // When no server answers, "." (the local machine) is offered so the user can still

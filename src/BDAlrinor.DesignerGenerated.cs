@@ -1,5 +1,51 @@
 #pragma warning disable 1591
 
+using System.Data.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_ACTIONHISTORY_MESSAGES_ID", "Messages", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Messages), "ActionHistory", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.ActionHistory))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_ADDITIONALINFOS_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "AdditionalInfos", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.AdditionalInfos))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_ADDITIONALINFOS_PROFILES_ID", "Profiles", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Profiles), "AdditionalInfos", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.AdditionalInfos))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_CAMERAS_POINTS", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "Cameras", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Cameras))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_COORDINATES_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "Coordinates", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Coordinates))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_EVENTS_ACTIONS_ID", "Actions", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Actions), "Events", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Events))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_EVENTS_GENERICSENSORS_ID", "GenericSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.GenericSensors), "Events", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Events))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_EVENTS_MONSYS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "Events", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Events))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_EVENTS_POINTGROUPS_ID", "PointGroups", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.PointGroups), "Events", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Events))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_EVENTS_TPSSENSORS_ID", "TPSSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.TPSSensors), "Events", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Events))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_GENERICSENSORS_MESSAGETYPES_ID", "MessageTypes", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MessageTypes), "GenericSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.GenericSensors))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_GENERICSENSORS_MONITORINGSYSTEMS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "GenericSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.GenericSensors))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_GENERICSETUPS_GENERICSENSORS_ID", "GenericSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.GenericSensors), "GenericSetups", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.GenericSetups))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_GENERICSETUPS_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "GenericSetups", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.GenericSetups))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_LIMITCLASS_MONITORINGSYSTEMS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "LimitClass", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.LimitClass))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_LIMITS_MONITORINGSYSTEMS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "Limits", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Limits))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MAPPOINTS_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "MapPoints", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.MapPoints))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MAPREFPOINTS_MAPIMAGES_ID", "MapImages", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MapImages), "MapRefPoints", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.MapRefPoints))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MAPREFPOINTS_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "MapRefPoints", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.MapRefPoints))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MESSAGES_GENERICSENSORS_ID", "GenericSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.GenericSensors), "Messages", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Messages))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MESSAGES_MONSYS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "Messages", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Messages))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MESSAGES_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "Messages", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Messages))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MESSAGES_TPSMEASUREMENTS_ID", "TPSMeasurements", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.TPSMeasurements), "Messages", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Messages))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_MESSAGES_TPSSENSORS_ID", "TPSSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.TPSSensors), "Messages", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Messages))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_PICTURES_CAMERAS", "Cameras", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Cameras), "Pictures", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Pictures))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_PICTURES_POINTS", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "Pictures", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Pictures))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_POINTGROUPS_MONSYS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "PointGroups", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.PointGroups))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_POINTS_MONITORINGSYSTEMS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Points))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_PROFILES_MONITORINGSYSTEMS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "Profiles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Profiles))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_RESULTS_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "Results", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Results))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_TPSMEASUREMENTS_POINTS_ID", "Points", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.Points), "TPSMeasurements", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.TPSMeasurements))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_TPSMEASUREMENTS_TPSSETUPS_ID", "TPSSetups", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.TPSSetups), "TPSMeasurements", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.TPSMeasurements))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_TPSSENSORS_MONSYS_ID", "MonitoringSystems", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.MonitoringSystems), "TPSSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.TPSSensors))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "FK_TPSSETUPS_TPSSENSORS_ID", "TPSSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(QUAVONOR.TPSSensors), "TPSSetups", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.TPSSetups))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "MessageType2Action", "MessageTypes", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.MessageTypes), "Actions", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Actions))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "ObservationType2GenericSensor", "ObservationTypes", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.ObservationTypes), "GenericSensors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.GenericSensors))]
+[assembly: EdmRelationshipAttribute("KYPOL2Model", "Result2TPSMeasurement", "Results", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.Results), "TPSMeasurements", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(QUAVONOR.TPSMeasurements))]
+
+#endregion
+
 namespace QUAVONOR {
     using System;
     using System.ComponentModel;
@@ -11,7 +57,7 @@ namespace QUAVONOR {
     
 
     /// <summary>
-    /// There are no comments for OBVIRIX2Model.BDAlrinor in the schema.
+    /// There are no comments for KYPOL2Model.BDAlrinor in the schema.
     /// </summary>
     public partial class BDAlrinor : ObjectContext {
         /// <summary>
@@ -936,7 +982,7 @@ namespace QUAVONOR {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="OBVIRIX2Model", Name="Cameras")]
+    [EdmEntityTypeAttribute(NamespaceName="KYPOL2Model", Name="Cameras")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class Cameras : EntityObject {
@@ -1125,7 +1171,7 @@ namespace QUAVONOR {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_CAMERAS_POINTS", "Points")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_CAMERAS_POINTS", "Points")]
         [DataMemberAttribute()]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1133,10 +1179,10 @@ namespace QUAVONOR {
             get {
                 // This reads the single related Points through the FK_CAMERAS_POINTS association.
                 // It returns null when the reference has not been loaded or no point is linked.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Points>("OBVIRIX2Model.FK_CAMERAS_POINTS", "Points").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Points>("KYPOL2Model.FK_CAMERAS_POINTS", "Points").Value;
             }
             set {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Points>("OBVIRIX2Model.FK_CAMERAS_POINTS", "Points").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Points>("KYPOL2Model.FK_CAMERAS_POINTS", "Points").Value = value;
             }
         }
         /// <summary>
@@ -1146,12 +1192,12 @@ namespace QUAVONOR {
         [DataMemberAttribute()]
         public EntityReference<Points> PointsReference {
             get {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Points>("OBVIRIX2Model.FK_CAMERAS_POINTS", "Points");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Points>("KYPOL2Model.FK_CAMERAS_POINTS", "Points");
             }
             set {
                 // A null assignment is ignored, so the existing reference object is kept.
                 if ((value != null)) {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Points>("OBVIRIX2Model.FK_CAMERAS_POINTS", "Points", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Points>("KYPOL2Model.FK_CAMERAS_POINTS", "Points", value);
                 }
             }
         }
@@ -1159,7 +1205,7 @@ namespace QUAVONOR {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_PICTURES_CAMERAS", "Pictures")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_PICTURES_CAMERAS", "Pictures")]
         [DataMemberAttribute()]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1167,13 +1213,13 @@ namespace QUAVONOR {
             get {
                 // The collection only holds pictures that are loaded or attached. Call Load() or
                 // use Include to fill it from the database.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Pictures>("OBVIRIX2Model.FK_PICTURES_CAMERAS", "Pictures");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Pictures>("KYPOL2Model.FK_PICTURES_CAMERAS", "Pictures");
             }
             set {
                 // Initialising is only allowed while the collection is not yet tied to another
                 // entity. A null value is silently skipped.
                 if ((value != null)) {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Pictures>("OBVIRIX2Model.FK_PICTURES_CAMERAS", "Pictures", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Pictures>("KYPOL2Model.FK_PICTURES_CAMERAS", "Pictures", value);
                 }
             }
         }

@@ -34,9 +34,7 @@ namespace QUAVONOR
             XDocument xdoc = XDocument.Load(Path + FileName);
             XElement Point = new XElement("Point", new XAttribute("name", PointName)); 
             xdoc.Root.Add(Point);
-            // Saves to "Config.xml" under Path whatever FileName is, so with another FileName the
-            // load and the save hit different files.
-            xdoc.Save(Path + "Config.xml");
+            xdoc.Save(Path + FileName);
         }
 
         public static void Remove(string PointName)
@@ -51,14 +49,14 @@ namespace QUAVONOR
                 deletedElements.Remove(); 
              
           
-            xdoc.Save(Path + "Config.xml");
+            xdoc.Save(Path + FileName);
         }
 
         public static void RemoveAll()
         {
             XDocument xdoc = XDocument.Load(Path + FileName);
             xdoc.Root.RemoveAll();
-            xdoc.Save(Path + "Config.xml");
+            xdoc.Save(Path + FileName);
         }
 
         public static string[] Load()

@@ -143,9 +143,7 @@ namespace QUAVONOR
             // Cleared first so a call with no points leaves no stale deviation grid behind.
             DifferenceMap = null;
             int NX = 2;                                         //Количество аргументов
-            // The point count comes from BasePointsTrasform.QPoints, not from the added list; if
-            // it is smaller than the number of added points, filling xy goes out of range.
-            int N = BasePointsTrasform.QPoints;                 //Количество точек
+            int N = points.Count;                               //Количество точек
             int NY = 1;                                         //Количество функций
             var xy = new double[N, NX + NY];
             int index = 0;

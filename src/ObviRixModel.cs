@@ -16,7 +16,7 @@ namespace QUAVONOR
     /// </summary>
     [DataContract(IsReference = true)]
     [Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="OBVIRIX2Model", Name="DBInfos")]
+    [EdmEntityTypeAttribute(NamespaceName="KYPOL2Model", Name="DBInfos")]
     public class DBInfos : EntityObject
     {
         #region Factory Method
@@ -93,7 +93,7 @@ namespace QUAVONOR
     /// </summary>
     [DataContract(IsReference = true)]
     [Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName="OBVIRIX2Model", Name="Events")]
+    [EdmEntityTypeAttribute(NamespaceName="KYPOL2Model", Name="Events")]
     public class Events : EntityObject
     {
         #region Factory Method
@@ -288,18 +288,18 @@ namespace QUAVONOR
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_EVENTS_ACTIONS_ID", "Actions")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_EVENTS_ACTIONS_ID", "Actions")]
         public Actions Actions
         {
             get
            	{
                 // Navigation reads go through the relationship manager using the association name
                 // and target role. These strings must match the model exactly.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Actions>("OBVIRIX2Model.FK_EVENTS_ACTIONS_ID", "Actions").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Actions>("KYPOL2Model.FK_EVENTS_ACTIONS_ID", "Actions").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Actions>("OBVIRIX2Model.FK_EVENTS_ACTIONS_ID", "Actions").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Actions>("KYPOL2Model.FK_EVENTS_ACTIONS_ID", "Actions").Value = value;
             }
         }
         /// <summary>
@@ -313,7 +313,7 @@ namespace QUAVONOR
             {
                 // Gives direct access to the reference for this association, for example to load
                 // or attach it.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Actions>("OBVIRIX2Model.FK_EVENTS_ACTIONS_ID", "Actions");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Actions>("KYPOL2Model.FK_EVENTS_ACTIONS_ID", "Actions");
             }
             set
             {
@@ -321,7 +321,7 @@ namespace QUAVONOR
                 // by null.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Actions>("OBVIRIX2Model.FK_EVENTS_ACTIONS_ID", "Actions", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Actions>("KYPOL2Model.FK_EVENTS_ACTIONS_ID", "Actions", value);
                 }
             }
         }
@@ -332,18 +332,18 @@ namespace QUAVONOR
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_EVENTS_GENERICSENSORS_ID", "GenericSensors")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_EVENTS_GENERICSENSORS_ID", "GenericSensors")]
         public GenericSensors GenericSensors
         {
             get
            	{
                 // Returns the related GenericSensors through association
                 // FK_EVENTS_GENERICSENSORS_ID.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GenericSensors>("OBVIRIX2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GenericSensors>("KYPOL2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GenericSensors>("OBVIRIX2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GenericSensors>("KYPOL2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors").Value = value;
             }
         }
         /// <summary>
@@ -355,14 +355,14 @@ namespace QUAVONOR
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GenericSensors>("OBVIRIX2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GenericSensors>("KYPOL2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors");
             }
             set
             {
                 // A null value leaves the current reference unchanged.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GenericSensors>("OBVIRIX2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GenericSensors>("KYPOL2Model.FK_EVENTS_GENERICSENSORS_ID", "GenericSensors", value);
                 }
             }
         }
@@ -373,17 +373,17 @@ namespace QUAVONOR
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_EVENTS_MONSYS_ID", "MonitoringSystems")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_EVENTS_MONSYS_ID", "MonitoringSystems")]
         public MonitoringSystems MonitoringSystems
         {
             get
            	{
                 // Returns the related MonitoringSystems through association FK_EVENTS_MONSYS_ID.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MonitoringSystems>("OBVIRIX2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MonitoringSystems>("KYPOL2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MonitoringSystems>("OBVIRIX2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MonitoringSystems>("KYPOL2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems").Value = value;
             }
         }
         /// <summary>
@@ -395,14 +395,14 @@ namespace QUAVONOR
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MonitoringSystems>("OBVIRIX2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MonitoringSystems>("KYPOL2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems");
             }
             set
             {
                 // A null value leaves the current reference unchanged.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MonitoringSystems>("OBVIRIX2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MonitoringSystems>("KYPOL2Model.FK_EVENTS_MONSYS_ID", "MonitoringSystems", value);
                 }
             }
         }
@@ -413,17 +413,17 @@ namespace QUAVONOR
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_EVENTS_POINTGROUPS_ID", "PointGroups")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_EVENTS_POINTGROUPS_ID", "PointGroups")]
         public PointGroups PointGroups
         {
             get
            	{
                 // Returns the related PointGroups through association FK_EVENTS_POINTGROUPS_ID.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PointGroups>("OBVIRIX2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PointGroups>("KYPOL2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PointGroups>("OBVIRIX2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PointGroups>("KYPOL2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups").Value = value;
             }
         }
         /// <summary>
@@ -435,14 +435,14 @@ namespace QUAVONOR
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PointGroups>("OBVIRIX2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PointGroups>("KYPOL2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups");
             }
             set
             {
                 // A null value leaves the current reference unchanged.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PointGroups>("OBVIRIX2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PointGroups>("KYPOL2Model.FK_EVENTS_POINTGROUPS_ID", "PointGroups", value);
                 }
             }
         }
@@ -453,17 +453,17 @@ namespace QUAVONOR
         [XmlIgnoreAttribute()]
         [SoapIgnore()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("OBVIRIX2Model", "FK_EVENTS_TPSSENSORS_ID", "TPSSensors")]
+        [EdmRelationshipNavigationPropertyAttribute("KYPOL2Model", "FK_EVENTS_TPSSENSORS_ID", "TPSSensors")]
         public TPSSensors TPSSensors
         {
             get
            	{
                 // Returns the related TPSSensors through association FK_EVENTS_TPSSENSORS_ID.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TPSSensors>("OBVIRIX2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TPSSensors>("KYPOL2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TPSSensors>("OBVIRIX2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TPSSensors>("KYPOL2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors").Value = value;
             }
         }
         /// <summary>
@@ -475,14 +475,14 @@ namespace QUAVONOR
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TPSSensors>("OBVIRIX2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TPSSensors>("KYPOL2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors");
             }
             set
             {
                 // A null value leaves the current reference unchanged.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TPSSensors>("OBVIRIX2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TPSSensors>("KYPOL2Model.FK_EVENTS_TPSSENSORS_ID", "TPSSensors", value);
                 }
             }
         }

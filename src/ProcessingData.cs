@@ -622,14 +622,13 @@ namespace QUAVONOR
 
                 tempDispersion /= count;
 
-                // The first candidate seeds the best score, but IterationX keeps its initial value
-                // 0 rather than the first i. If the very first candidate is the minimum, offset 0
-                // is applied although it may not have been the best. The strict "<" keeps the
-                // earliest of equal scores.
+                // The first candidate seeds the best score and its offset. The strict "<" keeps
+                // the earliest of equal scores.
                 if (firstStep)
                 {
                     DispersionX = tempDispersion;
                     AvgDiffX = avgDiff;
+                    IterationX = i;
                     firstStep = false;
                 }
                 if (tempDispersion < DispersionX)
@@ -725,6 +724,7 @@ namespace QUAVONOR
                 {
                     DispersionY = tempDispersion;
                     AvgDiffY = avgDiff;
+                    IterationY = i;
                     firstStep = false;
                 }
                 if (tempDispersion < DispersionY)
@@ -807,6 +807,7 @@ namespace QUAVONOR
                 {
                     DispersionZ = tempDispersion;
                     AvgDiffZ = avgDiff;
+                    IterationZ = i;
                     firstStep = false;
                 }
                 if (tempDispersion < DispersionZ)

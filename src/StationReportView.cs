@@ -10,7 +10,7 @@ namespace QUAVONOR
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(Name = "StationReportView", NamespaceName = "OBVIRIX2Model")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(Name = "StationReportView", NamespaceName = "KYPOL2Model")]
     public class StationReportView : global::System.Data.Objects.DataClasses.EntityObject
     {
         /// <summary>

@@ -157,7 +157,7 @@ namespace QUAVONOR
             }
             // With zero points no interpolant is built and the previous image is returned
             // unchanged, which may be null.
-            if (BasePointsTrasform.QPoints > 0)
+            if (N > 0)
             {
                 alglib.idwint.idwinterpolant IDWStruct = new alglib.idwint.idwinterpolant();
                 alglib.idwint.idwbuildnoisy(ref xy, N, NX, NY, QPointsForRelief, QPointsForKnot, ref IDWStruct);
@@ -462,11 +462,10 @@ namespace QUAVONOR
                     resizedWb.WritePixels(rect, pixels, line, 0);
 
                     // The value strip is incrementWidth wider, so its stride is line + 4 *
-                    // incrementWidth, yet only Width columns are written into the target
-                    // rectangle.
+                    // incrementWidth, and it is written whole up to the right edge.
                     pixels = new byte[(Width + incrementWidth)* 4 * HeightPanelGrad];    //Вставка значений цветов
                     TopPanelValuesWriteableBitmap.CopyPixels(pixels, line + 4 * incrementWidth, 0);
-                    rect = new Int32Rect(incrementWidth, 2 * incrementWidth + Height + HeightPanelGrad, Width, HeightPanelGrad);
+                    rect = new Int32Rect(incrementWidth, 2 * incrementWidth + Height + HeightPanelGrad, Width + incrementWidth, HeightPanelGrad);
                     resizedWb.WritePixels(rect, pixels, line + 4 * incrementWidth, 0);
 
                     return BmpSourceIsolineMap = resizedWb;

@@ -275,24 +275,23 @@ namespace QUAVONOR
                     double gradRight = DifferenceMap[i][j + 1] - DifferenceMap[i][j];
                     
                     // The result keeps its sign: it is the neighbour difference with the largest
-                    // magnitude. Up wins any tie it is part of. The later branches need a strict
-                    // maximum, so a tie that does not include up leaves the cell at 0.
+                    // magnitude. Ties go to the first of up, down, left, right.
                     if (Math.Abs(gradUp) >= Math.Abs(gradDown) && Math.Abs(gradUp) >= Math.Abs(gradLeft) && Math.Abs(gradUp) >= Math.Abs(gradRight))
                     {
                         grad[i][j] = gradUp;
                         continue;
                     }
-                    else if (Math.Abs(gradDown) > Math.Abs(gradUp) && Math.Abs(gradDown) > Math.Abs(gradLeft) && Math.Abs(gradDown) > Math.Abs(gradRight))
+                    else if (Math.Abs(gradDown) >= Math.Abs(gradUp) && Math.Abs(gradDown) >= Math.Abs(gradLeft) && Math.Abs(gradDown) >= Math.Abs(gradRight))
                     {
                         grad[i][j] = gradDown;
                         continue;
                     }
-                    else if (Math.Abs(gradLeft) > Math.Abs(gradDown) && Math.Abs(gradLeft) > Math.Abs(gradUp) && Math.Abs(gradLeft) > Math.Abs(gradRight))
+                    else if (Math.Abs(gradLeft) >= Math.Abs(gradDown) && Math.Abs(gradLeft) >= Math.Abs(gradUp) && Math.Abs(gradLeft) >= Math.Abs(gradRight))
                     {
                         grad[i][j] = gradLeft;
                         continue;
                     }
-                    else if (Math.Abs(gradRight) > Math.Abs(gradDown) && Math.Abs(gradRight) > Math.Abs(gradLeft) && Math.Abs(gradRight) > Math.Abs(gradUp))
+                    else if (Math.Abs(gradRight) >= Math.Abs(gradDown) && Math.Abs(gradRight) >= Math.Abs(gradLeft) && Math.Abs(gradRight) >= Math.Abs(gradUp))
                     {
                         grad[i][j] = gradRight;
                         continue;

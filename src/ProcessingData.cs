@@ -174,10 +174,9 @@ namespace QUAVONOR
                     else if (resultDiffX == null)
                     {
                         MessageBox.Show("В БД отсутствуют данные на " + StartTime.AddHours(i).ToString());
+                        continue;
                     }
 
-                    // This still runs after the "no data" message, using the isoline maps built
-                    // for this step.
                     StartProcGrad(Path, QGradGrdnt, MaxGradValue, IsSaveToExcelGrad, IsDrawGrad, StartTime.AddHours(i));
                 }
             }
@@ -303,9 +302,7 @@ namespace QUAVONOR
                         if (DataValues == null)
                         {
                             MessageBox.Show("Невозможно построить сплайн т.к. первое значение - пропуск.");
-                            // break stops processing all remaining support points, not only the
-                            // current one.
-                            break; // Если первое значение пропуск - то сплайн построить нельзя
+                            continue; // Если первое значение пропуск - то сплайн построить нельзя
                         }
                         DataValues = Mathematics.DispersionAvg(DataValues, QPoints, Mathematics.Coordinate.All);
 
@@ -332,11 +329,11 @@ namespace QUAVONOR
                                 AvgKolimZ += dataValue.dispZ;
 
                             }
-                            // If DataValues is empty, these averages become NaN, and DataValues[0]
-                            // below throws.
-                            AvgKolimX /= DataValues.Count;
-                            AvgKolimY /= DataValues.Count;
-                            AvgKolimZ /= DataValues.Count;
+                            // Only rows 2..Count-1 carry a spread, as in DispersionFromDispersionAvg.
+                            // If DataValues is empty, DataValues[0] below throws.
+                            AvgKolimX /= DataValues.Count - 2;
+                            AvgKolimY /= DataValues.Count - 2;
+                            AvgKolimZ /= DataValues.Count - 2;
                             // Each row holds the point name, the mean of dispX, and element 0 of
                             // DispersionFromDispersionAvg. Elements 1 and 2 are used for Y and Z.
                             DispFromDispAvgX.Add(DataValues[0].NamePoint + "    " + AvgKolimX.ToString("g6") + "     " + DispFromDispAvg[0].ToString("g6"));
@@ -559,9 +556,9 @@ namespace QUAVONOR
         /// <summary>
         /// Searches for the single offset along X that best aligns the current period with the
         /// reference period, using only support points. Candidate offsets are Step * i for i from
-        /// -QIteration up to QIteration - 1, so the positive end is never tried: with QIteration =
-        /// 3 and Step = 0.001 the candidates run from -0.003 to 0.002. The chosen offset is then
-        /// applied to every usable point, not only to support points. NumPoints is not read.
+        /// -QIteration to QIteration: with QIteration = 3 and Step = 0.001 the candidates run from
+        /// -0.003 to 0.003. The chosen offset is then applied to every usable point, not only to
+        /// support points. NumPoints is not read.
         /// </summary>
         private void ShiftX(int NumPoints,  double Step, int QIteration)
         {
@@ -571,9 +568,9 @@ namespace QUAVONOR
             AvgDiffX = 0;
             IterationX = 0;
 
-            // The asymmetric range gives 2 * QIteration candidates; with QIteration = 0 the loop
-            // never runs, IterationX stays 0 and no shift is applied.
-            for (int i = -1*QIteration; i < QIteration; i++) //значения перебора смещения по оси Х
+            // The range gives 2 * QIteration + 1 candidates; with QIteration = 0 only offset 0 is
+            // tried.
+            for (int i = -1*QIteration; i <= QIteration; i++) //значения перебора смещения по оси Х
             {
                 tempDispersion = 0;
                 shiftMid = Step * i;
@@ -622,13 +619,13 @@ namespace QUAVONOR
 
                 tempDispersion /= count;
 
-                // The first candidate seeds the best score and its offset. The strict "<" keeps
-                // the earliest of equal scores.
+                // The first candidate seeds the best score and its offset, or offset 0 when no
+                // support point is usable. The strict "<" keeps the earliest of equal scores.
                 if (firstStep)
                 {
                     DispersionX = tempDispersion;
                     AvgDiffX = avgDiff;
-                    IterationX = i;
+                    IterationX = count > 0 ? i : 0;
                     firstStep = false;
                 }
                 if (tempDispersion < DispersionX)
@@ -683,7 +680,7 @@ namespace QUAVONOR
             AvgDiffY = 0;
             IterationY = 0;
 
-            for (int i = -1 * QIteration; i < QIteration; i++) //значения перебора смещения по оси Y
+            for (int i = -1 * QIteration; i <= QIteration; i++) //значения перебора смещения по оси Y
             {
                 tempDispersion = 0;
                 shiftMid = Step * i;
@@ -724,7 +721,7 @@ namespace QUAVONOR
                 {
                     DispersionY = tempDispersion;
                     AvgDiffY = avgDiff;
-                    IterationY = i;
+                    IterationY = count > 0 ? i : 0;
                     firstStep = false;
                 }
                 if (tempDispersion < DispersionY)
@@ -765,7 +762,7 @@ namespace QUAVONOR
             AvgDiffZ = 0;
             IterationZ = 0;
 
-            for (int i = -1 * QIteration; i < QIteration; i++) //значения перебора смещения по оси Z
+            for (int i = -1 * QIteration; i <= QIteration; i++) //значения перебора смещения по оси Z
             {
                 tempDispersion = 0;
                 shiftMid = Step * i;
@@ -807,7 +804,7 @@ namespace QUAVONOR
                 {
                     DispersionZ = tempDispersion;
                     AvgDiffZ = avgDiff;
-                    IterationZ = i;
+                    IterationZ = count > 0 ? i : 0;
                     firstStep = false;
                 }
                 if (tempDispersion < DispersionZ)
@@ -888,6 +885,9 @@ namespace QUAVONOR
             if (IsMaxDiffPlaneX) oldMaxDiffX = MaxDiffX;
             if (IsMaxDiffPlaneY) oldMaxDiffY = MaxDiffY;
             if (IsMaxDiffPlaneZ) oldMaxDiffZ = MaxDiffZ;
+
+            // MaxDiffX/Y/Z hand on the record of the run, as MaxGradX/Y/Z do.
+            MaxDiffX = oldMaxDiffX; MaxDiffY = oldMaxDiffY; MaxDiffZ = oldMaxDiffZ;
         }
 
         private void FindMaxGrad()

@@ -88,8 +88,8 @@ namespace QUAVONOR.Tests
             double[][] grad = Mathematics.Gradient(map);
 
             Assert.Equal(new double[] { 0, -3, 7, 0 }, grad[1]);
-            // At 3 the neighbours below and to the left tie without the one above, so it stays 0.
-            Assert.Equal(new double[] { 0, 0, -7, 0 }, grad[2]);
+            // At 3 the neighbours below and to the left tie without the one above; below wins.
+            Assert.Equal(new double[] { 0, -3, -7, 0 }, grad[2]);
             Assert.All(new[] { grad[0], grad[3] }, row => Assert.Equal(new double[4], row));
         }
     }

@@ -1014,6 +1014,7 @@ namespace QUAVONOR {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 // The order is partial hook, then change notification, then assignment, then
                 // notification. Change tracking depends on ReportPropertyChanging coming before
                 // the field is written.

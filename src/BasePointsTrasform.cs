@@ -63,8 +63,9 @@ namespace QUAVONOR
             // The scale factors are locals computed from the current bounds, so the width and
             // height passed in always apply. The static fields of the same names are not read
             // here. Example: X from 10 to 30 with Width 200 gives a factor of 10, so X = 15 maps
-            // to 50.
-            double stKX=Width/(stMaxX-stMinX), stKY=Height/(stMaxY-stMinY);                                                     //Константны для масштабирования
+            // to 50. With no extent (one point, or all X equal) the factor is 0, so the points
+            // lie on the edge.
+            double stKX=stMaxX>stMinX ? Width/(stMaxX-stMinX) : 0, stKY=stMaxY>stMinY ? Height/(stMaxY-stMinY) : 0;                                                     //Константны для масштабирования
             for (int i = 0; i < positionPoints.Count; i++)                                                                      //Выполняем для всех точек массива
             {
                 // The Y axis is flipped (Height minus the scaled offset), so the smallest Y lands
@@ -89,7 +90,7 @@ namespace QUAVONOR
 
             // The factors come from the same bounds as the selection map, so both maps show the
             // same extent of points.
-            double stKX = Width / (stMaxX - stMinX), stKY = Height / (stMaxY - stMinY);                                          //Константны для масштабирования
+            double stKX = stMaxX > stMinX ? Width / (stMaxX - stMinX) : 0, stKY = stMaxY > stMinY ? Height / (stMaxY - stMinY) : 0;                                          //Константны для масштабирования
             for (int i = 0; i < positionPoints.Count; i++)                                                                      //Выполняем для всех точек массива
             {
                 transformPointsForIsolineMap.Add(new Point((positionPoints[i].X - stMinX) * (stKX),
@@ -106,7 +107,7 @@ namespace QUAVONOR
         {
             // Unlike the collection methods, Y is not flipped here: the result is measured from
             // the top edge. Example: X from 10 to 30 with Width 200, so X = 20 maps to 100.
-            double stKX = Width / (stMaxX - stMinX), stKY = Height / (stMaxY - stMinY);                                          //Константны для масштабирования
+            double stKX = stMaxX > stMinX ? Width / (stMaxX - stMinX) : 0, stKY = stMaxY > stMinY ? Height / (stMaxY - stMinY) : 0;                                          //Константны для масштабирования
             return new Point(
                           (X - stMinX) * (stKX),
                            (Y - stMinY) * (stKY)

@@ -50,18 +50,16 @@ namespace QUAVONOR
         public void CollectionRefresh()
         {
             IsFirst = true;
-            // Count is reset here, but CollectionRefresh never calls FindMaxMin, so a later
-            // AddGraph will read allGraphs[0] instead of the new graph.
-            Count = 0;
+            // Count stays the number of graphs, so a later AddGraph reads the new graph.
+            Count = allGraphs.Count;
             drawingGroup = new DrawingGroup();
             foreach (Graph2D g in allGraphs)
             {
                 g.GraphRefresh();
                 AddGGG(g, g.brush);
             }
-            // With IsFirst true, the next AddGraph overwrites the bounds with that graph's values
-            // before widening them.
-            IsFirst = true;
+            // The next AddGraph widens the bounds of the graphs drawn, or seeds them if there are none.
+            IsFirst = Count == 0;
         }
 
         private void AddGGG(Graph2D graph, Brush brush)  //преобразует объект Graph2D в Image

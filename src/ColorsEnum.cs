@@ -37,11 +37,11 @@ namespace QUAVONOR
 
             switch (clr)
             {
-                // Clr.Аква has no case and falls to the default, DarkMagenta.
                 case Clr.Красный: brush = Brushes.Red; break;
                 case Clr.Голубой: brush = Brushes.Blue; break;
                 case Clr.Зеленый: brush = Brushes.Green; break;
                 case Clr.Черный: brush = Brushes.Black; break;
+                case Clr.Аква: brush = Brushes.Aqua; break;
                 case Clr.Коричневый: brush = Brushes.Brown; break;
                 case Clr.Серый: brush = Brushes.Gray; break;
                 case Clr.Синий: brush = Brushes.DarkBlue; break;

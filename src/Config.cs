@@ -41,9 +41,8 @@ namespace QUAVONOR
         {
             XDocument xdoc = XDocument.Load(Path + FileName); 
          
-                // Searches all descendants, so any element whose name attribute matches is
-                // removed, not only Point elements.
-                var deletedElements = from d in xdoc.Root.Descendants()
+                // Only Point elements are searched, so the database name stays.
+                var deletedElements = from d in xdoc.Root.Elements("Point")
                                        where d.Attribute("name") != null && d.Attribute("name").Value == PointName
                                        select d;
                 deletedElements.Remove(); 
@@ -55,7 +54,7 @@ namespace QUAVONOR
         public static void RemoveAll()
         {
             XDocument xdoc = XDocument.Load(Path + FileName);
-            xdoc.Root.RemoveAll();
+            xdoc.Root.Elements("Point").Remove();
             xdoc.Save(Path + FileName);
         }
 

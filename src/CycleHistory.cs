@@ -43,6 +43,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");

@@ -48,6 +48,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");
@@ -99,6 +100,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_Time == value) return;
                 ReportPropertyChanging("Time");
                 _Time = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Time");
@@ -575,6 +577,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_TargetPtID == value) return;
                 ReportPropertyChanging("TargetPtID");
                 _TargetPtID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TargetPtID");

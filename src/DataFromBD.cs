@@ -172,13 +172,14 @@ namespace QUAVONOR
                 results = result;
                 lastDate = result.Epoch;
             }
-            // Trailing gap up to EndDate. These points copy the last record's coordinates and are
-            // not flagged IsMissing. No length limit applies here.
+            // Trailing gap up to and including EndDate. These points copy the last record's
+            // coordinates and are not flagged IsMissing. No length limit applies here.
             if ((lastDate < EndDate) && (DataValues != null))
             {
                 // The fill always starts one hour after the last record; 24-hour limit and IsAvg
-                // do not apply to this gap.
-                if (CatchMissingValues(EndDate, lastDate))
+                // do not apply to this gap. The gap is measured to the hour after EndDate, as if a
+                // record stood there, so the EndDate hour is filled too.
+                if (CatchMissingValues(EndDate.AddHours(1), lastDate))
                 {
                     for (int i = 0; i < QMissing; i++)
                     {

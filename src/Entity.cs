@@ -48,6 +48,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // The partial hook runs before change tracking is notified, so a handler can react
                 // to the value before it is stored.
                 OnIDChanging(value);
@@ -532,6 +533,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
@@ -777,6 +779,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");
@@ -821,6 +824,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");
@@ -865,6 +869,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");
@@ -909,6 +914,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");
@@ -953,6 +959,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");
@@ -997,6 +1004,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID");

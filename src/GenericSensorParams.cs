@@ -40,6 +40,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // The Changing notice must come before the field is written and the Changed notice
                 // after it, so the context's change tracking sees both the old and the new value.
                 this.ReportPropertyChanging("ID");

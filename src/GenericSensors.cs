@@ -42,6 +42,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // The Changing notice must come before the field is written and the Changed notice
                 // after it, so change tracking records the old and new key.
                 this.ReportPropertyChanging("ID");

@@ -43,6 +43,7 @@ namespace QUAVONOR
             // after it, to keep the entity state consistent.
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");

@@ -82,14 +82,15 @@ namespace QUAVONOR
         /// </summary>
         public void GraphRefresh()
         {
-            Count = 0;
+            Count = graphPoints.Count;
             IsFirst = true;
             this.graphGeometry = new GeometryGroup();
             foreach (var item in graphPoints)
             {
                 AddPPP(item.X, item.Y);
             }
-            IsFirst = true;
+            // A later AddPoint widens the X range of the points so far, or seeds it if there are none.
+            IsFirst = Count == 0;
         }
 
         /// <summary>

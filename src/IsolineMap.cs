@@ -165,8 +165,6 @@ namespace QUAVONOR
 
                 BitmapSource BmpSource = GetBmpSourceIsolineMap(maxValue, DifferenceMap, MatchingPlane);
 
-                // GetJoinBmpSource increments QGrad, so each draw call leaves the shade count one
-                // higher than before.
                 return BmpSourceIsolineMap = GetJoinBmpSource(maxValue, BmpSource);
             }
             else return BmpSourceIsolineMap;
@@ -318,10 +316,11 @@ namespace QUAVONOR
             DrawingGroup drawingGroupValues = new DrawingGroup();
 
 
-            // dGrad is taken before QGrad is incremented. For example, maxValue 10 and QGrad 5
-            // give dGrad 2, then six cells per half.
-            double dGrad = maxValue / (QGrad);      //максимальное значение каждого кусочка цвета               
-            QGrad += 1;
+            // The strip has one cell more than the shade count, in a local so the property keeps
+            // its value between draws. For example, maxValue 10 and QGrad 5 give dGrad 2, then six
+            // cells per half.
+            double dGrad = maxValue / (this.QGrad);      //максимальное значение каждого кусочка цвета               
+            int QGrad = this.QGrad + 1;
             // The left half of the strip shows negative shades and the right half positive, each
             // with QGrad cells.
             double widthGrad = (double)Width / (2 * (QGrad));           //ширина каждого кусочка

@@ -49,6 +49,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 this._ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");
@@ -700,6 +701,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 this._ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");

@@ -51,6 +51,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // The partial hook runs before anything is reported, so an implementation can
                 // inspect the incoming value while the old one is still in place. If no
                 // implementation exists, the compiler removes the call.

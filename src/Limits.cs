@@ -47,6 +47,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // Hook, Changing, assignment, Changed, after-hook, in that order, so the tracker
                 // captures the old key before it is replaced.
                 OnIDChanging(value);

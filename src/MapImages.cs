@@ -45,6 +45,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // Same change-reporting order as the other entities. The key cannot change once
                 // tracked.
                 OnIDChanging(value);

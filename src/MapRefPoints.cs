@@ -45,6 +45,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 this._ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");

@@ -48,6 +48,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");
@@ -481,6 +482,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");

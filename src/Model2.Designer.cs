@@ -37,6 +37,7 @@ namespace QUAVONOR {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
@@ -163,6 +164,7 @@ namespace QUAVONOR {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
@@ -374,6 +376,7 @@ namespace QUAVONOR {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);

@@ -39,6 +39,7 @@ public partial class TPSSensors : EntityObject
         }
         set
         {
+            if (_ID == value) return;
             OnIDChanging(value);
             ReportPropertyChanging("ID");
             _ID = StructuralObject.SetValidValue(value);
@@ -410,6 +411,7 @@ public partial class TPSSetups : EntityObject
         }
         set
         {
+            if (_ID == value) return;
             OnIDChanging(value);
             ReportPropertyChanging("ID");
             _ID = StructuralObject.SetValidValue(value);

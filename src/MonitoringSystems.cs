@@ -49,6 +49,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // The Changing and Changed reports bracket the assignment so change tracking
                 // records the old value first and marks the property modified after; dropping
                 // either leaves the edit out of the next save.

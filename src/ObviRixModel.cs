@@ -53,6 +53,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_Name == value) return;
                 // The changing and changed notifications surround the assignment so that the
                 // object context can track the edit.
                 this.ReportPropertyChanging("Name");
@@ -127,6 +128,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // ID is the entity key, and the change is reported to the context the same way as
                 // for other columns.
                 this.ReportPropertyChanging("ID");

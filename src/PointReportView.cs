@@ -55,6 +55,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // ReportPropertyChanging has to run before the field is written, and
                 // ReportPropertyChanged after it. If either call is dropped or the order is
                 // swapped, the context does not see the change and data-bound views do not
@@ -126,6 +127,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_Time == value) return;
                 this.ReportPropertyChanging("Time");
                 // Time is part of the entity key. Changing it on an attached entity alters the key
                 // that the context uses to track this row. Because it is a non-nullable DateTime,
@@ -710,6 +712,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_TargetPtID == value) return;
                 this.ReportPropertyChanging("TargetPtID");
                 // TargetPtID is the third entity key column, alongside ID and Time. Since the key
                 // is composite, two report rows with the same ID are still distinct if they differ

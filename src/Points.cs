@@ -45,6 +45,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // Changing must be reported before the field is written and Changed after it. The
                 // change tracker keeps the original value between the two calls, and swapping or
                 // dropping either call would leave the key change untracked.

@@ -110,6 +110,8 @@ namespace QUAVONOR
                 double X = e.GetPosition(drawingCanvas).X;
                 double Y = e.GetPosition(drawingCanvas).Y;
                 colorsEnum.GetListBox(drawingCanvas, X, Y);
+                // Subscribed once however many lists are opened.
+                colorsEnum.BrushChanged -= new ColorsEnum.BrushEventHandler(colorsEnum_BrushChanged);
                 colorsEnum.BrushChanged += new ColorsEnum.BrushEventHandler(colorsEnum_BrushChanged);
             }
         }

@@ -117,10 +117,9 @@ namespace QUAVONOR
         /// </summary>
         public void StartProcDiffGrad()
         {
-            // Only the displacement record holders are reset here. oldMaxGrad* carry over between
-            // runs on the same instance, so a later run records a gradient map only if it exceeds
-            // the earlier run's maximum.
+            // The record holders are reset, so each run records its own maxima.
             oldMaxDiffX = oldMaxDiffY = oldMaxDiffZ = 0;
+            oldMaxGradX = oldMaxGradY = oldMaxGradZ = MaxGradX = MaxGradY = MaxGradZ = 0;
             // Fractional hours are truncated; with Interval greater than QHours the loop below
             // never runs and only the reference plane is loaded.
             int QHours = (int)(EndTime - StartTime).TotalHours;

@@ -50,6 +50,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // ReportPropertyChanging must come before the field write and
                 // ReportPropertyChanged after it, so the change tracker can record the original
                 // value and mark the property modified; swapping or dropping either call leaves

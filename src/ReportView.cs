@@ -55,6 +55,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // Every setter in this class calls ReportPropertyChanging before and
                 // ReportPropertyChanged after the field write so the tracker sees the original and
                 // new value; removing either leaves the change unsaved.
@@ -120,6 +121,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_Time == value) return;
                 this.ReportPropertyChanging("Time");
                 // DateTime is a value type, so Time can never be null; an unset Time holds
                 // DateTime.MinValue, which still forms a valid key.
@@ -701,6 +703,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_TargetPtID == value) return;
                 this.ReportPropertyChanging("TargetPtID");
                 // Changing TargetPtID on an attached row changes its key, which Entity Framework
                 // rejects.

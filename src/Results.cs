@@ -42,6 +42,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // The changing call must come before the field is written and the changed call
                 // after it. Swapping or dropping either leaves the tracker with a wrong original
                 // value or misses the change entirely.

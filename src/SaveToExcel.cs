@@ -30,7 +30,8 @@ namespace QUAVONOR
         {
 
                OpenExcel();
-             
+            try
+            {
                     WorkSheet.Cells[1, 1] = "Дата измерения";
                     WorkSheet.Cells[1, 2] = "X";
                     WorkSheet.Cells[1, 3] = "Y";
@@ -71,6 +72,13 @@ namespace QUAVONOR
                 WorkSheet.Cells[2, 13] = disp[2];
 
                 CloseExcel(FileName);
+            }
+            catch
+            {
+                // Excel runs hidden, so on a failure its process is ended here and not left running.
+                FindCurProcess().Kill();
+                throw;
+            }
         }
 
         public static void SaveDiffPlanes(string FileName, ObservableCollection<DataValuesContainer> DataValuesContainers)
@@ -78,8 +86,8 @@ namespace QUAVONOR
             // Counts skipped useless points so kept rows stay packed with no gaps.
             int j = 0;
             OpenExcel();
-            
-
+            try
+            {
                 WorkSheet.Cells[1, 1] = "X";
                 WorkSheet.Cells[1, 2] = "Y";
                 WorkSheet.Cells[1, 3] = "Z";
@@ -120,6 +128,13 @@ namespace QUAVONOR
                 }
 
             CloseExcel(FileName);
+            }
+            catch
+            {
+                // Excel runs hidden, so on a failure its process is ended here and not left running.
+                FindCurProcess().Kill();
+                throw;
+            }
         }
 
         /// <summary>
@@ -130,7 +145,8 @@ namespace QUAVONOR
         {
             int j = 0;
             OpenExcel();
-
+            try
+            {
                 WorkSheet.Cells[1, 1] = "X";
                 WorkSheet.Cells[1, 2] = "Y";
                 WorkSheet.Cells[1, 3] = "Z";
@@ -171,6 +187,13 @@ namespace QUAVONOR
 
 
                 CloseExcel(FileName);
+            }
+            catch
+            {
+                // Excel runs hidden, so on a failure its process is ended here and not left running.
+                FindCurProcess().Kill();
+                throw;
+            }
         }
 
 

@@ -39,6 +39,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 this.ReportPropertyChanging("ID");
                 this._ID = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID");

@@ -53,6 +53,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_ID == value) return;
                 // ReportPropertyChanging must come before the field is written and
                 // ReportPropertyChanged after it. The change tracker reads the old value on the
                 // first call and the new value on the second, so swapping them or writing the
@@ -114,6 +115,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_Time == value) return;
                 this.ReportPropertyChanging("Time");
                 _Time = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Time");
@@ -590,6 +592,7 @@ namespace QUAVONOR
             }
             set
             {
+                if (_TargetPtID == value) return;
                 this.ReportPropertyChanging("TargetPtID");
                 _TargetPtID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TargetPtID");

@@ -112,6 +112,12 @@ namespace QUAVONOR.Forms
 
         private void instanceWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failed search is shown and then treated as one that found no server.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                table = new DataTable();
+            }
             // When no server answers, "." (the local machine) is offered so the user can still
             // connect.
             if (table.Rows.Count == 0) comboBox1.Items.Add(".");
@@ -156,6 +162,14 @@ namespace QUAVONOR.Forms
 
         private void bWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // On a failure the message is shown and the window stays, so the user can try again.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                canvas.IsEnabled = true;
+                label1.Content = "";
+                return;
+            }
             // bd was assigned in bWorker_DoWork, which has finished before this handler runs.
             MainForm mf = new MainForm(this.bd);
             mf.Show();

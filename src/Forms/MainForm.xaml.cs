@@ -18,6 +18,7 @@ namespace QUAVONOR.Forms
         SSZForm sszForm;
         MatchAndGradForm magForm;
         SettingsForm stngForm;
+        DataContainer datacontainer;
 
         public MainForm(BDAlrinor bd)
         {
@@ -39,25 +40,28 @@ namespace QUAVONOR.Forms
 
         private void btnSSZ_Click(object sender, RoutedEventArgs e)
         {
-            // Each click opens a new window. The field keeps only the most recent one, so only
-            // that window is closed with the main form.
-            sszForm = new SSZForm(bd);
+            // Each click opens a new window. The field keeps only the most recent one, so each
+            // window is also closed by a handler of its own when the main form closes.
+            SSZForm form = sszForm = new SSZForm(bd);
+            Closed += delegate { form.Close(); };
             sszForm.Show();
         }
 
         private void bthMG_Click(object sender, RoutedEventArgs e)
         {
-            // The labels are rebound to a new container on every click, so they show only the data
-            // of the newest analysis window.
-            DataContainer datacontainer = BindingLabel();
+            // The labels are bound once, to the container that every analysis window writes
+            // into, so they show the same result as the images.
+            if (datacontainer == null) datacontainer = BindingLabel();
 
-            magForm = new Forms.MatchAndGradForm(bd, datacontainer);
+            MatchAndGradForm form = magForm = new Forms.MatchAndGradForm(bd, datacontainer);
+            Closed += delegate { form.Close(); };
             magForm.Show();
         }
 
         private void btnStng_Click(object sender, RoutedEventArgs e)
         {
-            stngForm = new Forms.SettingsForm(bd);
+            SettingsForm form = stngForm = new Forms.SettingsForm(bd);
+            Closed += delegate { form.Close(); };
             stngForm.Show();
         }
 

@@ -24,7 +24,7 @@ namespace QUAVONOR.Tests
                 Assert.Equal("KYPOL2", XDocument.Load(file).Root.Element("BDName").Attribute("name").Value);
 
                 Config.RemoveAll();
-                Assert.Empty(XDocument.Load(file).Root.Elements());
+                Assert.Equal(new[] { "BDName" }, XDocument.Load(file).Root.Elements().Select(e => e.Name.LocalName));
             }
             finally
             {

@@ -40,6 +40,12 @@ namespace QUAVONOR.Tests
             Assert.Equal("BDAlrinor", edm.GetItems<EntityContainer>().Single().Name);
         }
 
+        static Type[] ProgramTypes()
+        {
+            try { return Program.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
+        }
+
         /// <summary>
         /// Entity Framework 4 requires each entity class and its conceptual type to have the same
         /// members, and every relationship a class names to be declared in the assembly and the
@@ -49,9 +55,7 @@ namespace QUAVONOR.Tests
         public void EntityClassesMatchConceptualModelAndRelationshipDeclarations()
         {
             EdmItemCollection edm = Conceptual();
-            Type[] types;
-            try { types = Program.GetTypes(); }
-            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+            Type[] types = ProgramTypes();
             var declared = Program.GetCustomAttributes(typeof(Ef4.EdmRelationshipAttribute), false)
                 .Cast<Ef4.EdmRelationshipAttribute>().ToDictionary(a => a.RelationshipNamespaceName + "." + a.RelationshipName);
             Assert.NotEmpty(Program.GetCustomAttributes(typeof(Ef4.EdmSchemaAttribute), false));
@@ -93,6 +97,31 @@ namespace QUAVONOR.Tests
                 modelMembers.Sort();
                 Assert.Equal(classMembers, modelMembers);
             }
+        }
+
+        /// <summary>
+        /// Like Entity Framework's tracker of an attached entity, it refuses any reported change.
+        /// </summary>
+        class RefusingTracker : Ef4.IEntityChangeTracker
+        {
+            public void EntityMemberChanging(string entityMemberName) { throw new InvalidOperationException(entityMemberName); }
+            public void EntityMemberChanged(string entityMemberName) { }
+            public void EntityComplexMemberChanging(string entityMemberName, object complexObject, string complexObjectMemberName) { }
+            public void EntityComplexMemberChanged(string entityMemberName, object complexObject, string complexObjectMemberName) { }
+            public System.Data.EntityState EntityState { get { return System.Data.EntityState.Unchanged; } }
+        }
+
+        [Fact]
+        public void AssigningAKeyItsOwnValueReportsNoChange()
+        {
+            foreach (Type type in ProgramTypes().Where(t => t.IsDefined(typeof(Ef4.EdmEntityTypeAttribute), false)))
+                foreach (PropertyInfo key in type.GetProperties().Where(p =>
+                    ((Ef4.EdmScalarPropertyAttribute)Attribute.GetCustomAttribute(p, typeof(Ef4.EdmScalarPropertyAttribute)))?.EntityKeyProperty == true))
+                {
+                    var entity = (Ef4.EntityObject)Activator.CreateInstance(type);
+                    ((Ef4.IEntityWithChangeTracker)entity).SetChangeTracker(new RefusingTracker());
+                    key.SetValue(entity, key.GetValue(entity, null), null);
+                }
         }
     }
 }

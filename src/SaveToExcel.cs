@@ -73,12 +73,7 @@ namespace QUAVONOR
 
                 CloseExcel(FileName);
             }
-            catch
-            {
-                // Excel runs hidden, so on a failure its process is ended here and not left running.
-                FindCurProcess().Kill();
-                throw;
-            }
+            catch { FindCurProcess().Kill(); throw; } // Excel runs hidden: a failure ends its process
         }
 
         public static void SaveDiffPlanes(string FileName, ObservableCollection<DataValuesContainer> DataValuesContainers)
@@ -129,12 +124,7 @@ namespace QUAVONOR
 
             CloseExcel(FileName);
             }
-            catch
-            {
-                // Excel runs hidden, so on a failure its process is ended here and not left running.
-                FindCurProcess().Kill();
-                throw;
-            }
+            catch { FindCurProcess().Kill(); throw; } // Excel runs hidden: a failure ends its process
         }
 
         /// <summary>
@@ -188,12 +178,7 @@ namespace QUAVONOR
 
                 CloseExcel(FileName);
             }
-            catch
-            {
-                // Excel runs hidden, so on a failure its process is ended here and not left running.
-                FindCurProcess().Kill();
-                throw;
-            }
+            catch { FindCurProcess().Kill(); throw; } // Excel runs hidden: a failure ends its process
         }
 
 

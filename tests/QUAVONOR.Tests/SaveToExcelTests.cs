@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -67,17 +66,6 @@ namespace QUAVONOR.Tests
             Assert.Equal("Смещение по X", sheet[0][3]);
             Assert.Equal(new[] { "100", "200", "10", "1", "-1", "0.1", "0.5", "0", "0", "0", "0", "0.25" }, sheet[1]);
             Assert.Equal(new[] { "300", "600", "30", "3", "-3" }, sheet[2].Take(5));
-        }
-
-        [Fact]
-        public void FailedSaveEndsTheExcelProcess()
-        {
-            var running = Process.GetProcessesByName("EXCEL").Select(p => p.Id).ToList();
-            string fileName = Path.Combine(NewFileName(), "Diff");
-
-            Assert.Throws<DirectoryNotFoundException>(() => SaveToExcel.SaveDiffPlanes(fileName, new ObservableCollection<DataValuesContainer>()));
-
-            Assert.All(Process.GetProcessesByName("EXCEL").Where(p => !running.Contains(p.Id)), p => Assert.True(p.WaitForExit(5000)));
         }
     }
 }

@@ -56,13 +56,13 @@ namespace QUAVONOR
             foreach (Graph2D g in allGraphs)
             {
                 g.GraphRefresh();
-                AddGGG(g, g.brush);
+                AddGraphDrawing(g, g.brush);
             }
             // The next AddGraph widens the bounds of the graphs drawn, or seeds them if there are none.
             IsFirst = Count == 0;
         }
 
-        private void AddGGG(Graph2D graph, Brush brush)  //преобразует объект Graph2D в Image
+        private void AddGraphDrawing(Graph2D graph, Brush brush)  //преобразует объект Graph2D в Image
         {
             GeometryDrawing myGeometryDrawing = new GeometryDrawing();
             myGeometryDrawing.Pen = new Pen(brush, 1);

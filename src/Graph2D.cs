@@ -87,7 +87,7 @@ namespace QUAVONOR
             this.graphGeometry = new GeometryGroup();
             foreach (var item in graphPoints)
             {
-                AddPPP(item.X, item.Y);
+                AddPointGeometry(item.X, item.Y);
             }
             // A later AddPoint widens the X range of the points so far, or seeds it if there are none.
             IsFirst = Count == 0;
@@ -97,7 +97,7 @@ namespace QUAVONOR
         /// A zero Y breaks the line. The next nonzero point starts a new run with a lone dot
         /// instead of a segment.
         /// </summary>
-        private void AddPPP(double X, double Y)
+        private void AddPointGeometry(double X, double Y)
         {
             if (!(Y == 0))//не 0
             {

@@ -478,18 +478,15 @@ namespace QUAVONOR
         /// </summary>
         private byte DoubleToByte(double doubleValue, double maxValue, int QGrad)
         {
-            byte result;
             // A maxValue of zero yields infinity or NaN here; values above maxValue are clamped to
             // 255.
             var tempDouble = 255.0 * doubleValue / maxValue;
             if (tempDouble > 255.0)
                 tempDouble = 255.0;
 
-            var dal = 255.0 / QGrad;
-            var help = (int)(tempDouble / dal);
-            tempDouble = help * dal;
-            result = (byte)tempDouble;
-            return result;
+            var step = 255.0 / QGrad;
+            tempDouble = (int)(tempDouble / step) * step;
+            return (byte)tempDouble;
         }
 
         /// <summary>

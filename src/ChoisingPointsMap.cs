@@ -52,9 +52,7 @@ namespace QUAVONOR{
             BasePointsTrasform.RemoveAllPoints();            
             foreach (var point in DataValuesContainers)
             {          
-                var pointX = point.coordX;
-                var pointY = point.coordY;                
-                AddPoint(pointX, pointY);
+                AddPoint(point.coordX, point.coordY);
             }
             // The transformed list keeps the order in which points were added, so index i refers
             // to the same container in both loops.
@@ -62,14 +60,11 @@ namespace QUAVONOR{
             int i = 0;            
             foreach (var point in DataValuesContainers)
             {               
-                    var pointX = TransformPoints[i].X;
-                    var pointY = TransformPoints[i].Y;
-                    var pointZ = point.coordZ;                    
-                    Ellipse ellipse = DefineEllipse(pointX, pointY, i);                
+                    Ellipse ellipse = DefineEllipse(TransformPoints[i].X, TransformPoints[i].Y, i);                
                     PointsMapData pointsMapData = new PointsMapData(point, ellipse, IsMapForMatching);
                     // X and Y take the untransformed positions, not the canvas positions. Z comes
                     // straight from the container.
-                    pointsMapData.X = PositionPoints[i].X; pointsMapData.Y = PositionPoints[i].Y; pointsMapData.Z = pointZ; 
+                    pointsMapData.X = PositionPoints[i].X; pointsMapData.Y = PositionPoints[i].Y; pointsMapData.Z = point.coordZ; 
                     PointsMapDatas.Add(pointsMapData);                
                 ++i;
             }            

@@ -33,7 +33,7 @@ namespace QUAVONOR
 
         public Brush GetColor(Clr clr)
         {
-            Brush brush = new SolidColorBrush();
+            Brush brush;
 
             switch (clr)
             {
@@ -75,17 +75,17 @@ namespace QUAVONOR
             canvas.Children.Add(listBox);
             // Keeps the 60x150 list inside the canvas: near the right or bottom edge it opens to
             // the left of or above the click point instead.
-            if (positionX > canvas.Width - 60)
+            if (positionX > canvas.Width - listBox.Width)
             {
-                Canvas.SetLeft(listBox, positionX - 60);
+                Canvas.SetLeft(listBox, positionX - listBox.Width);
             }
             else
             {
                 Canvas.SetLeft(listBox, positionX);
             }
-            if (positionY > canvas.Height - 150)
+            if (positionY > canvas.Height - listBox.Height)
             {
-                Canvas.SetTop(listBox, positionY - 150);
+                Canvas.SetTop(listBox, positionY - listBox.Height);
             }
             else
             {

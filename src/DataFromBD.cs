@@ -85,9 +85,7 @@ namespace QUAVONOR
                 // record and is used for placeholder epochs.
                 if (isFirstIteration)
                 {
-                    results = new Results();
                     DataValues = new ObservableCollection<DataValue>();
-                    results = result;
                 }
                 isMissing = CatchMissingValues(result.Epoch, lastDate);
 

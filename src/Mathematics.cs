@@ -370,8 +370,6 @@ namespace QUAVONOR
             double[] fY = new double[QPointsForSpline];
             double[] fZ = new double[QPointsForSpline];
 
-            int j = 0;
-
             int i;
             // Известные данные
             for (i = 0; i < QPointsForSpline - 1; i++)
@@ -384,7 +382,6 @@ namespace QUAVONOR
                 // Time in ticks is used as the spline's abscissa, so the points must be in
                 // strictly increasing time order.
                 x[i] = DataValues[numPoint - (QPointsForSpline - 1) + i].EpohPoint.Ticks;
-                j++;
             }
             // Искомые данные
             fX[QPointsForSpline - 1] = DataValues[numPoint + DataValues[numPoint].QPointsToEndMissing].X;
@@ -393,12 +390,9 @@ namespace QUAVONOR
             x[QPointsForSpline - 1] = DataValues[numPoint + DataValues[numPoint].QPointsToEndMissing].EpohPoint.Ticks;
 
             // Создание сплайна
-            alglib.spline1d.spline1dinterpolant s;
-            s = default(alglib.spline1d.spline1dinterpolant);
-            alglib.spline1d.spline1dinterpolant s1;
-            s1 = default(alglib.spline1d.spline1dinterpolant);
-            alglib.spline1d.spline1dinterpolant s2;
-            s2 = default(alglib.spline1d.spline1dinterpolant);
+            alglib.spline1d.spline1dinterpolant s = default(alglib.spline1d.spline1dinterpolant);
+            alglib.spline1d.spline1dinterpolant s1 = default(alglib.spline1d.spline1dinterpolant);
+            alglib.spline1d.spline1dinterpolant s2 = default(alglib.spline1d.spline1dinterpolant);
             // The boundary arguments fix the first derivative to 0 at both ends. With two points,
             // this gives a smooth S-shaped curve between the values on either side of the gap.
             alglib.spline1d.spline1dbuildcubic(x, fX, QPointsForSpline, 1, 0, 1, 0, ref s);

@@ -292,8 +292,7 @@ namespace QUAVONOR
             {
                 if (pointMap.IsSupport)
                 {
-                    ObservableCollection<DataValue> DataValues = new ObservableCollection<DataValue>();
-                          DataValues = dataFromBD.LoadDataValues(pointMap.PointName, StartTime, EndTime, IsSaveAllKnots, true);
+                    ObservableCollection<DataValue> DataValues = dataFromBD.LoadDataValues(pointMap.PointName, StartTime, EndTime, IsSaveAllKnots, true);
 
                     if (DataValues != null)
                     {
@@ -455,8 +454,7 @@ namespace QUAVONOR
                     isolineMapX.AddPoint(pt.X, pt.Y, DataValueContainer.DataValueForProc.DiffX);
                 }                 
             }
-                BitmapSource result = isolineMapX.DrawDiffIsolineMap(MaxDiffX, MatchingPlane);
-                return result;
+            return isolineMapX.DrawDiffIsolineMap(MaxDiffX, MatchingPlane);
             
         }
         private BitmapSource CalcDiffIsolineMapY(int Width, int Height, int QGrad, double MaxDiffY)
@@ -472,8 +470,7 @@ namespace QUAVONOR
                     isolineMapY.AddPoint(pt.X, pt.Y, DataValueContainer.DataValueForProc.DiffY);
                 }
             }
-                BitmapSource result = isolineMapY.DrawDiffIsolineMap(MaxDiffY, MatchingPlane);
-                return result;
+            return isolineMapY.DrawDiffIsolineMap(MaxDiffY, MatchingPlane);
             
         }
         private BitmapSource CalcDiffIsolineMapZ(int Width, int Height, int QGrad, double MaxDiffZ)
@@ -489,8 +486,7 @@ namespace QUAVONOR
                     isolineMapZ.AddPoint(pt.X, pt.Y, DataValueContainer.DataValueForProc.DiffZ);
                 }
             }
-                BitmapSource result = isolineMapZ.DrawDiffIsolineMap(MaxDiffZ, MatchingPlane);
-                return result;
+            return isolineMapZ.DrawDiffIsolineMap(MaxDiffZ, MatchingPlane);
             
         }
 
@@ -502,22 +498,19 @@ namespace QUAVONOR
         {   
             isolineMapX.QGrad = QGrad;
 
-            BitmapSource result = isolineMapX.DrawGradIsolineMap(MaxGradX, GradientMap, MatchingPlane);
-            return result;
+            return isolineMapX.DrawGradIsolineMap(MaxGradX, GradientMap, MatchingPlane);
             
         }
         private BitmapSource CalcGradIsolineMapY(int QGrad, double MaxGradY, double[][] GradientMap)
         {    
             isolineMapY.QGrad = QGrad;
-            BitmapSource result = isolineMapY.DrawGradIsolineMap(MaxGradY, GradientMap, MatchingPlane);
-            return result;
+            return isolineMapY.DrawGradIsolineMap(MaxGradY, GradientMap, MatchingPlane);
             
         }
         private BitmapSource CalcGradIsolineMapZ(int QGrad, double MaxGradZ, double[][] GradientMap)
         {          
             isolineMapZ.QGrad = QGrad;
-            BitmapSource result = isolineMapZ.DrawGradIsolineMap(MaxGradZ, GradientMap, MatchingPlane);
-            return result;
+            return isolineMapZ.DrawGradIsolineMap(MaxGradZ, GradientMap, MatchingPlane);
             
         }
         private void SaveIsolineMapOnHDD(string Path, string FileName, BitmapSource BmpSource)
